@@ -2,6 +2,8 @@ using System.Windows;
 using log4net;
 using log4net.Config;
 
+[assembly: XmlConfigurator(ConfigFile = "IxlaVan.exe.config")]
+
 namespace IxlaVan
 {
 	/// <summary>
