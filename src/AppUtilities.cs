@@ -38,7 +38,7 @@ namespace IxlaVan
                     AutoUpdater.RemindLaterAt = 1;
                     AutoUpdater.ReportErrors = reportErrors;
                     AutoUpdater.RunUpdateAsAdmin = true;
-                    AutoUpdater.Start("http://updates.paceclock.example/SoftwarePackages/AutoUpdaterPaceclock.xml");
+                    AutoUpdater.Start(System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
                 }
                 catch (Exception ex)
                 {
